@@ -11,7 +11,7 @@ namespace Weltenex.Saas.Permissions
     {
         public override void Define(IPermissionDefinitionContext context)
         {
-            var groupDef = context.AddGroup(SaasPermissions.GroupName);
+            context.AddGroup(SaasPermissions.GroupName);
         }
 
         /// <summary>
